@@ -5,11 +5,12 @@ class Program
 {
     static void Main()
     {
-        // There is no exit input, so this loops until the process is stopped.
+        // Loops until the input ends or the process is stopped.
         while (true) {
             Console.OutputEncoding = Encoding.UTF8;
             Console.Write("ID : ");
             string input = Console.ReadLine();
+            if (input == null) break;
             if (long.TryParse(input, out long ID))
             {
                 byte[] pattern = ConvertIdToPattern(ID);
